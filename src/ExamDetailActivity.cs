@@ -4,7 +4,6 @@ using Android.App;
 using Android.Content;
 using Android.Content.PM;
 using Android.Gms.Ads;
-using Android.Graphics;
 using Android.Media;
 using Android.OS;
 using Android.Runtime;

@@ -346,6 +346,15 @@ namespace signals
 			// aapt resource value: 0x7f020050
 			public const int k9 = 2130837584;
 			
+			// aapt resource value: 0x7f0200eb
+			public const int miclickdwon = 2130837739;
+			
+			// aapt resource value: 0x7f0200e9
+			public const int msgclose = 2130837737;
+			
+			// aapt resource value: 0x7f0200ea
+			public const int mystar = 2130837738;
+			
 			// aapt resource value: 0x7f020051
 			public const int o1 = 2130837585;
 			
@@ -815,6 +824,9 @@ namespace signals
 		public class Id
 		{
 			
+			// aapt resource value: 0x7f090050
+			public const int adView = 2131296336;
+			
 			// aapt resource value: 0x7f090020
 			public const int adView1 = 2131296288;
 			
@@ -835,6 +847,39 @@ namespace signals
 			
 			// aapt resource value: 0x7f090006
 			public const int auto = 2131296262;
+			
+			// aapt resource value: 0x7f090051
+			public const int btnarabic = 2131296337;
+			
+			// aapt resource value: 0x7f09004c
+			public const int btnchoiceone = 2131296332;
+			
+			// aapt resource value: 0x7f09004e
+			public const int btnchoicethree = 2131296334;
+			
+			// aapt resource value: 0x7f09004d
+			public const int btnchoicetow = 2131296333;
+			
+			// aapt resource value: 0x7f090052
+			public const int btnenglish = 2131296338;
+			
+			// aapt resource value: 0x7f090041
+			public const int btnexam = 2131296321;
+			
+			// aapt resource value: 0x7f090053
+			public const int btnlanguage = 2131296339;
+			
+			// aapt resource value: 0x7f090045
+			public const int btnlaunch = 2131296325;
+			
+			// aapt resource value: 0x7f09003f
+			public const int btnpoints = 2131296319;
+			
+			// aapt resource value: 0x7f090040
+			public const int btnquestname = 2131296320;
+			
+			// aapt resource value: 0x7f09003e
+			public const int btnsignal = 2131296318;
 			
 			// aapt resource value: 0x7f090033
 			public const int buttonWarning = 2131296307;
@@ -881,6 +926,9 @@ namespace signals
 			// aapt resource value: 0x7f090036
 			public const int buttonwork = 2131296310;
 			
+			// aapt resource value: 0x7f09004f
+			public const int chbuttonefect = 2131296335;
+			
 			// aapt resource value: 0x7f09000f
 			public const int checkBoxsound = 2131296271;
 			
@@ -901,6 +949,12 @@ namespace signals
 			
 			// aapt resource value: 0x7f09002a
 			public const int imageshareicon = 2131296298;
+			
+			// aapt resource value: 0x7f09004b
+			public const int imgexam = 2131296331;
+			
+			// aapt resource value: 0x7f090042
+			public const int imgshare = 2131296322;
 			
 			// aapt resource value: 0x7f090008
 			public const int light = 2131296264;
@@ -956,11 +1010,17 @@ namespace signals
 			// aapt resource value: 0x7f090037
 			public const int listViewsig = 2131296311;
 			
+			// aapt resource value: 0x7f090043
+			public const int myListView = 2131296323;
+			
 			// aapt resource value: 0x7f090002
 			public const int none = 2131296258;
 			
 			// aapt resource value: 0x7f090004
 			public const int standard = 2131296260;
+			
+			// aapt resource value: 0x7f090044
+			public const int task_image = 2131296324;
 			
 			// aapt resource value: 0x7f090013
 			public const int textView2 = 2131296275;
@@ -998,6 +1058,21 @@ namespace signals
 			// aapt resource value: 0x7f09002f
 			public const int textquestionlist = 2131296303;
 			
+			// aapt resource value: 0x7f090046
+			public const int txtdraw = 2131296326;
+			
+			// aapt resource value: 0x7f090047
+			public const int txtexamnum = 2131296327;
+			
+			// aapt resource value: 0x7f09004a
+			public const int txtquestiontext = 2131296330;
+			
+			// aapt resource value: 0x7f090049
+			public const int txtqustionsnum = 2131296329;
+			
+			// aapt resource value: 0x7f090048
+			public const int txttime = 2131296328;
+			
 			// aapt resource value: 0x7f090005
 			public const int wide = 2131296261;
 			
@@ -1030,14 +1105,23 @@ namespace signals
 		public class Layout
 		{
 			
+			// aapt resource value: 0x7f03000e
+			public const int examdetailactivity = 2130903054;
+			
 			// aapt resource value: 0x7f030000
 			public const int Examdetaillayout = 2130903040;
 			
 			// aapt resource value: 0x7f030001
 			public const int Examlayout = 2130903041;
 			
+			// aapt resource value: 0x7f03000c
+			public const int exams = 2130903052;
+			
 			// aapt resource value: 0x7f030002
 			public const int languagelayout = 2130903042;
+			
+			// aapt resource value: 0x7f03000d
+			public const int listviewExam = 2130903053;
 			
 			// aapt resource value: 0x7f030003
 			public const int Main = 2130903043;
@@ -1081,6 +1165,12 @@ namespace signals
 			
 			// aapt resource value: 0x7f040000
 			public const int falsesound = 2130968576;
+			
+			// aapt resource value: 0x7f040003
+			public const int flash = 2130968579;
+			
+			// aapt resource value: 0x7f040002
+			public const int true2 = 2130968578;
 			
 			// aapt resource value: 0x7f040001
 			public const int truesound = 2130968577;

@@ -2,7 +2,6 @@ using System;
 using SQLite;
 using System.IO;
 using System.Linq;
-using Java.Util.Zip;
 
 namespace signals
 {

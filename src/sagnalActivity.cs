@@ -3,7 +3,6 @@ using Android.App;
 using Android.Content;
 using Android.Gms.Ads;
 
-using Android.Graphics;
 using Android.Runtime;
 using Android.Views;
 using Android.Widget;
