@@ -31,11 +31,13 @@ namespace signals
              var btnquestname = FindViewById<Button>(Resource.Id.btnquestname);
              btnexam = FindViewById<Button>(Resource.Id.btnexam);
              var imgshare = FindViewById<ImageView>(Resource.Id.imgshare);
+             var btnlanguage = FindViewById<Button>(Resource.Id.btnlanguage);
              imgshare.Click += Imgshare_Click;
              btnsignal.Click += Btnsginal_Click;
              btnpoints.Click += Btnpoint_Click;
              btnquestname.Click += Btnqus_Click;
              btnexam.Click += Btnexam_Click;
+             btnlanguage.Click += Btnlanguage_Click;
 
 
         }
@@ -104,6 +106,12 @@ namespace signals
         private void Btnexam_Click(object sender, System.EventArgs e)
         {
             Intent activity2 = new Intent(this, typeof(ExamActivity));
+            StartActivity(activity2);
+        }
+
+        private void Btnlanguage_Click(object sender, System.EventArgs e)
+        {
+            Intent activity2 = new Intent(this, typeof(lanagugeActivity));
             StartActivity(activity2);
         }
 
