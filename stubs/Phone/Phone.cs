@@ -47,7 +47,7 @@ public class Phone
     public string Run(string command)
     {
         var words = command.Split(' ', StringSplitOptions.RemoveEmptyEntries);
-        var dialog = Host.Dialogs.LastOrDefault();
+        var dialog = Dialog();
         try
         {
             switch (words.FirstOrDefault())
@@ -92,6 +92,9 @@ public class Phone
         return Screen();
     }
 
+    /// <summary>The open dialog of the activity on top.</summary>
+    static AlertDialog Dialog() => Host.Dialogs.LastOrDefault(d => d.Owner == Host.Stack.LastOrDefault());
+
     /// <summary>The view with that Resource.Id name on the screen, or in row N of its list.</summary>
     static View Find(string name, int row)
     {
@@ -120,7 +123,7 @@ public class Phone
             screen.AppendLine("== " + top.Title + " ==");
             Describe(top.Content, screen, "");
         }
-        var dialog = Host.Dialogs.LastOrDefault();
+        var dialog = Dialog();
         if (dialog != null)
             screen.AppendLine("dialog: " + dialog.Title + " | " + dialog.Message + " | icon " + dialog.Icon + " | " +
                 string.Join(" ", dialog.Buttons.Select(b => (b.Key ? "ok=" : "cancel=") + b.Value.Text)));
