@@ -56,7 +56,7 @@ public class Phone
                     if (dialog != null)
                         return "error: a dialog is open\n";
                     var view = Find(words[1], words.Length > 2 ? int.Parse(words[2]) : 0);
-                    Host.Run(view is ListView list ? () => list.PerformItemClick(int.Parse(words[2]) - 1) : view.PerformClick);
+                    Host.Run(view is ListView list && words.Length > 2 ? () => list.PerformItemClick(int.Parse(words[2]) - 1) : view.PerformClick);
                     break;
                 case "back":
                     Host.Run(() =>
