@@ -17,7 +17,7 @@ using Android.Widget;
 
 namespace Android
 {
-    internal enum State { Created, Resumed, Stopped, Restarted, Finished }
+    internal enum State { Created, Resumed, Stopped, Restarted }
 
     internal static class Host
     {
@@ -35,7 +35,7 @@ namespace Android
         internal static readonly Context AppContext = new Context();
         internal static readonly Resources Resources = new Resources();
         internal static readonly Configuration Configuration = new Configuration();
-        internal static Assembly App;
+        static Type resource;
         internal static int Generation;
         internal static bool Background;
 
@@ -49,7 +49,7 @@ namespace Android
         /// <summary>Starts over with no activity, for the app in the given assembly.</summary>
         internal static void Reset(Assembly app)
         {
-            App = app;
+            resource = app.GetTypes().First(t => t.Name == "Resource");
             Generation++;
             Stack.Clear(); Dialogs.Clear(); Events.Clear(); Preferences.Clear(); pending.Clear(); ui.Clear();
             Background = false;
@@ -60,7 +60,7 @@ namespace Android
             XDocument.Load(Path.Combine(Dir, "Properties", "AndroidManifest.xml")).Root.Attribute("package").Value;
 
         static FieldInfo[] Fields(string kind) =>
-            App.GetTypes().First(t => t.Name == "Resource").GetNestedType(char.ToUpper(kind[0]) + kind.Substring(1))
+            resource.GetNestedType(char.ToUpper(kind[0]) + kind.Substring(1))
                ?.GetFields().Where(f => f.FieldType == typeof(int)).ToArray() ?? new FieldInfo[0];
 
         /// <summary>The value of a name in the app's Resource class, 0 when it has none.</summary>
@@ -197,7 +197,6 @@ namespace Android
         {
             Stack.Remove(activity);
             Dialogs.RemoveAll(d => d.Owner == activity);
-            activity.State = State.Finished;
         }
 
         internal static void Post(Activity activity, Action action)

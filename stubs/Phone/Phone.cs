@@ -55,8 +55,9 @@ public class Phone
                 case "tap" when words.Length > 1:
                     if (dialog != null)
                         return "error: a dialog is open\n";
-                    var view = Find(words[1], words.Length > 2 ? int.Parse(words[2]) : 0);
-                    Host.Run(view is ListView list && words.Length > 2 ? () => list.PerformItemClick(int.Parse(words[2]) - 1) : view.PerformClick);
+                    var row = words.Length > 2 ? int.Parse(words[2]) : 0;
+                    var view = Find(words[1], row);
+                    Host.Run(view is ListView list && row > 0 ? () => list.PerformItemClick(row - 1) : view.PerformClick);
                     break;
                 case "back":
                     Host.Run(() =>
@@ -121,7 +122,7 @@ public class Phone
         else
         {
             screen.AppendLine("== " + top.Title + " ==");
-            Describe(top.Content, screen, "");
+            Describe(top.Content, screen);
         }
         var dialog = Dialog();
         if (dialog != null)
@@ -133,24 +134,24 @@ public class Phone
         return screen.ToString();
     }
 
-    static void Describe(View view, StringBuilder screen, string indent)
+    static void Describe(View view, StringBuilder screen)
     {
         if (view == null)
             return;
         if (view.Id != 0)
-            screen.AppendLine(indent + Host.Name("id", view.Id) + State(view));
+            screen.AppendLine(Host.Name("id", view.Id) + State(view));
         if (view is ListView list)
         {
             for (int row = 0; row < list.Children.Count; row++)
             {
                 var line = new StringBuilder();
-                Describe(list.Children[row], line, "");
-                screen.AppendLine(indent + "  " + (row + 1) + ": " + line.ToString().TrimEnd().Replace(Environment.NewLine, " | "));
+                Describe(list.Children[row], line);
+                screen.AppendLine("  " + (row + 1) + ": " + line.ToString().TrimEnd().Replace(Environment.NewLine, " | "));
             }
         }
         else if (view is ViewGroup group)
             foreach (var child in group.Children)
-                Describe(child, screen, indent);
+                Describe(child, screen);
     }
 
     static string State(View view) =>
