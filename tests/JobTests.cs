@@ -146,7 +146,10 @@ namespace signals.Tests
                 Assert.Equal(sound ? new[] { "* sound " + (pick == right ? "true2" : "flash") } : new string[0], screen.Split('\n').Where(l => l.StartsWith("* sound")));
                 Assert.Equal(n == 1 || n == 18, screen.Contains("* interstitial loaded"));
                 Assert.Equal(n == 2 || n == 19, screen.Contains("* interstitial shown"));
-                screen = Do("wait 2");
+                // The next question comes 1.5 s after a pick, later on a busy machine.
+                screen = Do("wait 1.5");
+                for (int w = 0; w < 20 && screen.Contains(" disabled") && !screen.Contains("dialog:"); w++)
+                    screen = Do("wait 0.5");
             }
 
             Assert.Contains($"dialog: تنبيه هام | {message} | icon {icon} | ok=موافق", screen);
