@@ -65,7 +65,6 @@ namespace Android.Content
         public const string ExtraText = "android.intent.extra.TEXT";
 
         internal readonly Type Component;
-        internal readonly string Action;
         internal readonly Dictionary<string, object> Extras = new Dictionary<string, object>();
         internal string MimeType, ChooserTitle;
         internal Intent Target;
@@ -76,10 +75,7 @@ namespace Android.Content
             Component = type;
         }
 
-        public Intent(string action)
-        {
-            Action = action;
-        }
+        public Intent(string action) { }
 
         public Intent PutExtra(string name, string value)
         {

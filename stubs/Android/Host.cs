@@ -26,6 +26,7 @@ namespace Android
         static readonly ConcurrentQueue<Action> ui = new ConcurrentQueue<Action>();
         static bool busy;
         static string packageName;
+        static readonly Dictionary<string, XElement> strings = new Dictionary<string, XElement>();
 
         internal static readonly string Dir = System.AppContext.BaseDirectory;
         internal static readonly List<Activity> Stack = new List<Activity>();
@@ -78,8 +79,12 @@ namespace Android
             var name = value.Substring("@string/".Length);
             foreach (var folder in new[] { "values-" + Configuration.Locale.Name.Split('-')[0], "values" })
             {
-                var file = Path.Combine(Dir, "Resources", folder, "strings.xml");
-                var found = File.Exists(file) ? XDocument.Load(file).Root.Elements("string").FirstOrDefault(e => (string)e.Attribute("name") == name) : null;
+                if (!strings.TryGetValue(folder, out var values))
+                {
+                    var path = Path.Combine(Dir, "Resources", folder, "strings.xml");
+                    strings[folder] = values = File.Exists(path) ? XDocument.Load(path).Root : null;
+                }
+                var found = values?.Elements("string").FirstOrDefault(e => (string)e.Attribute("name") == name);
                 if (found != null)
                     return found.Value;
             }
