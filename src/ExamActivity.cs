@@ -92,37 +92,42 @@ namespace signals
                 if (view == null)  // no view to re-use, create new
                     view = context.LayoutInflater.Inflate(Resource.Layout.listviewExam, null);
                 // Views are recycled, so every field is set again on each call.
-                view.FindViewById<Button>(Resource.Id.task_image).Text = item.Heading;
+                var taskimage = view.FindViewById<Button>(Resource.Id.task_image);
+                taskimage.Text = item.Heading;
                 var btnlaunch = view.FindViewById<Button>(Resource.Id.btnlaunch);
                 var txtdraw = view.FindViewById<TextView>(Resource.Id.txtdraw);
-                // Handlers are added on every GetView, so a recycled view collects several and one
-                // tap can start the activity more than once.
-                btnlaunch.Click += delegate
+                // Handlers are added to a new view only, and open the exam the row shows now, so a
+                // recycled view starts one activity, for its own exam.
+                if (convertView == null)
                 {
+                    btnlaunch.Click += delegate
+                    {
 
-                    var activity2 = new Intent(context, typeof(ExamDetailActivity));
-                    activity2.PutExtra("examnum", item.Heading);
-                    context.StartActivity(activity2);
-                };
+                        var activity2 = new Intent(context, typeof(ExamDetailActivity));
+                        activity2.PutExtra("examnum", taskimage.Text);
+                        context.StartActivity(activity2);
+                    };
 
-                txtdraw.Click += delegate
-                {
+                    txtdraw.Click += delegate
+                    {
 
-                    var activity2 = new Intent(context, typeof(ExamDetailActivity));
-                    activity2.PutExtra("examnum", item.Heading);
-                    context.StartActivity(activity2);
-                };
+                        var activity2 = new Intent(context, typeof(ExamDetailActivity));
+                        activity2.PutExtra("examnum", taskimage.Text);
+                        context.StartActivity(activity2);
+                    };
+                }
 
                 return view;
             }
         }
 
         /// <summary>
-        /// Opens MainActivity instead of finishing, so the back stack grows with each return.
+        /// Opens MainActivity instead of finishing; ClearTop removes the screens above the menu.
         /// </summary>
         public override void OnBackPressed()
         {
             Intent intent2 = new Intent(this, typeof(MainActivity));
+            intent2.SetFlags(ActivityFlags.ClearTop);
             StartActivity(intent2);
         }
     }

@@ -84,6 +84,7 @@ namespace signals
             });
 
             dialog.SetIcon(Resource.Drawable.msgclose);
+            dialog.SetCancelable(false);
             dialog.Show();
 
 
@@ -96,7 +97,7 @@ namespace signals
         }
 
         /// <summary>
-        /// Leaving opens ExamActivity without stopping the timers.
+        /// Leaving stops the countdown, finishes this exam and opens ExamActivity.
         /// </summary>
         public override void OnBackPressed()
         {
@@ -104,6 +105,8 @@ namespace signals
             dialog.SetTitle("تأكيد");
             dialog.SetMessage("سيتم مغادرة الاختبار ؟").SetPositiveButton("موافق", (senderAlert, args) =>
             {
+                time.Stop();
+                this.Finish();
                 Intent intent2 = new Intent(this, typeof(ExamActivity));
                 StartActivity(intent2);
             });
@@ -369,12 +372,13 @@ namespace signals
 
         public void gotonextquations()
         {
-            // Stopped first so the 1.5 s timer fires only once per answer.
-            tqus.Stop();
+            // Stopped first so the 1.5 s timer fires only once per answer; there is none when the
+            // time runs out before the first answer.
+            tqus?.Stop();
             int qustionnumtext = Convert.ToInt16(txtqustionnum.Text) + 1;
             // Example: after question 20, 21 fails this test and the result dialog shows, passing
-            // at 15 or more of 20 correct.
-            if (qustionnumtext <= 20)
+            // at 15 or more of 20 correct; it shows too once the countdown is at 0:00.
+            if (qustionnumtext <= 20 && txttime.Text != "0:00")
             {
 
                 txtqustionnum.Text = qustionnumtext.ToString();
@@ -399,6 +403,8 @@ namespace signals
                 }
                 dialog.SetPositiveButton("موافق", (senderAlert, args) =>
                 {
+                    time.Stop();
+                    this.Finish();
                     Intent intent2 = new Intent(this, typeof(ExamActivity));
                     StartActivity(intent2);
 
@@ -426,7 +432,7 @@ namespace signals
 
             int mintues = Convert.ToInt16(values[0]);
             int seconds = Convert.ToInt16(values[1]);
-            // At 0:00 the label stays put, and nothing ends the exam.
+            // At 0:00 the countdown stops and the exam ends with the result of the answers so far.
             if (mintues != 0 || seconds != 0)
             {
                 // Example: 5:00 becomes 4:59.
@@ -451,6 +457,11 @@ namespace signals
                     sec = seconds.ToString();
                 }
                 this.RunOnUiThread(() => { txttime.Text = mintues.ToString() + ":" + sec; });
+            }
+            else
+            {
+                time.Stop();
+                this.RunOnUiThread(() => { gotonextquations(); });
             }
         }
 

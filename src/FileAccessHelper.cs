@@ -12,13 +12,15 @@ namespace signals
         {
             string path = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
             var p1 = Path.Combine(path, filename); // Documents folder
-            // Despite the name, the file is written on every call, which wipes local changes.
+            // Copied only once, so the rows stored in it since stay.
             CopyDatabaseIfNotExists(p1);
             return p1;
         }
         private static void CopyDatabaseIfNotExists(string dbPath)
         {
-            // Streams the asset in 2 KB chunks; FileMode.Create truncates any file already there.
+            if (File.Exists(dbPath))
+                return;
+            // Streams the asset in 2 KB chunks.
             using(BinaryReader br = new BinaryReader(Application.Context.Assets.Open("sdatabase.db3")))
             {
                 using (BinaryWriter bw = new BinaryWriter(new FileStream(dbPath, FileMode.Create)))

@@ -22,9 +22,9 @@ namespace signals
         {
             base.OnCreate(bundle);
             SetContentView(Resource.Layout.Main);
-            // On a normal launch "lan" is null, so SetLanguage throws inside, logs, and still
-            // stores the null code.
-            SetLanguage(Intent.GetStringExtra("lan"), "langauge");
+            // On a normal launch "lan" is null, and the language chosen before stays.
+            if (Intent.GetStringExtra("lan") != null)
+                SetLanguage(Intent.GetStringExtra("lan"), "langauge");
 
             var btnsignal = FindViewById<Button>(Resource.Id.btnsignal);
              var btnpoints = FindViewById<Button>(Resource.Id.btnpoints);
@@ -98,7 +98,7 @@ namespace signals
         {
             base.OnRestart();
             Intent refresh = new Intent(this, typeof(MainActivity));
-            // The new instance gets no "lan" extra, so its SetLanguage call takes the null path.
+            // The new instance gets no "lan" extra, so the language set before stays.
             this.Finish();
             StartActivity(refresh);
         }

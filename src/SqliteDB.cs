@@ -21,6 +21,7 @@ namespace signals
             {
                
                 var db = new SQLiteConnection(dbPath);
+                db.Close();
             }
         }
         /// <summary>
@@ -126,7 +127,7 @@ namespace signals
                 // Not decrypted, only turned into text, so 2 becomes "2".
                 a[4] = item.rightchoice.ToString();
                 a[5] = s.DecryptString(item.imagename);
-                a[6] = item.numtest.ToString();
+                a[6] = item.numquestion.ToString();
                 a[7] = item.numtest.ToString();
             }
 
@@ -162,6 +163,7 @@ namespace signals
             foreach (var item in db.Table<Departments>())
             {
             }
+            db.Close();
                        
 
             return s;

@@ -54,9 +54,7 @@ namespace signals
 
         private void Btnlanenglish_Click(object sender, System.EventArgs e)
         {
-            // Java.Util.Locale takes "en-US" as the whole language string, not as separate
-            // language and country.
-            var language = new Java.Util.Locale("en-US");
+            var language = new Java.Util.Locale("en", "US");
             Java.Util.Locale.Default = language;
             var config = new Configuration { Locale = language };
             // Updates only this context's resources; MainActivity applies the code again from the
@@ -70,8 +68,7 @@ namespace signals
         }
         private void Btnlanarabic_Click(object sender, System.EventArgs e)
         {
-            // As with English, "ar-EG" becomes the language string whole.
-            var language = new Java.Util.Locale("ar-EG");
+            var language = new Java.Util.Locale("ar", "EG");
                 Java.Util.Locale.Default = language;
                 var config = new Configuration { Locale = language };
                 BaseContext.Resources.UpdateConfiguration(config, BaseContext.Resources.DisplayMetrics);

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using SQLite;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -65,6 +66,23 @@ namespace signals.Tests
             Assert.Equal(new[] { "1", "2", "3", "4", "5", "6", null }, Enumerable.Range(0, 7).Select(r => rows[r, 0]));
             Assert.Equal("ما هي أنواع الإشارات المرورية؟", rows[0, 1]);
             Assert.Equal("إشارات تحذيرية وإشارات تنظيمية وإشارات إرشادية وإشارات العمل.", rows[0, 2]);
+        }
+
+        [Fact]
+        public void ARowStoredInTheDatabaseStaysForTheNextQuery()
+        {
+            var db = new SQLiteConnection(FileAccessHelper.GetLocalFilePath("sdatabase.db3"));
+            var helper = new Classhelp();
+            db.Execute("INSERT INTO questionanswer (num, question, answer) VALUES (?, ?, ?)", 7, helper.EncryptString("سؤال"), helper.EncryptString("جواب"));
+            try
+            {
+                Assert.Equal("7", new SqliteDB().getallquestion()[6, 0]);
+            }
+            finally
+            {
+                db.Execute("DELETE FROM questionanswer WHERE num = ?", 7);
+                db.Close();
+            }
         }
     }
 }

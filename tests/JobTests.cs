@@ -1,6 +1,7 @@
 using System.Linq;
 using System.Text.RegularExpressions;
 using Android;
+using Android.Widget;
 using Xunit;
 
 namespace signals.Tests
@@ -90,6 +91,17 @@ namespace signals.Tests
         }
 
         [Fact]
+        public void ARecycledExamRowOpensOnlyTheExamItShows()
+        {
+            Do("tap btnexam");
+            var list = Host.Stack.Last().FindViewById<ListView>(Resource.Id.myListView);
+            list.Adapter.GetView(4, list.Children[0], list);
+
+            Assert.Contains("txtexamnum \"5\"", Do("tap btnlaunch 1"));
+            Assert.Single(Host.Stack.OfType<ExamDetailActivity>());
+        }
+
+        [Fact]
         public void ExamRulesDialogStartsTheCountdownAndChoicesWaitForTheNextQuestion()
         {
             var exam = Do("tap btnexam", "tap btnlaunch 3");
@@ -102,6 +114,20 @@ namespace signals.Tests
             var waiting = Do("wait 1");
             Assert.Contains("txtqustionsnum \"1\"", waiting);
             Assert.Equal(3, Regex.Matches(waiting, " disabled").Count);
+        }
+
+        [Fact]
+        public void ExamEndsWithTheResultWhenTheCountdownRunsOut()
+        {
+            Do("tap btnexam", "tap btnlaunch 3", "ok");
+            Host.Stack.Last().FindViewById<TextView>(Resource.Id.txttime).Text = "0:02";
+            var screen = Do("wait 3");
+            for (int w = 0; w < 20 && !screen.Contains("dialog:"); w++)
+                screen = Do("wait 0.5");
+
+            Assert.Contains("txttime \"0:00\"", screen);
+            Assert.Contains("dialog: تنبيه هام | نأسف لعدم نجاحك في الاختبار  | icon miclickdwon | ok=موافق", screen);
+            Assert.StartsWith("== الاختبارات ==", Do("ok"));
         }
 
         [Fact]
@@ -165,6 +191,8 @@ namespace signals.Tests
             Assert.Contains("btnsignal \"Traffic signs\"\nbtnpoints \"Violation points\"\nbtnquestname \"Questions and answers\"\nbtnexam \"Exams\"", english);
             Assert.Equal("en", Host.Preferences[Host.PackageName]["LanguageCode"]);
             Assert.IsType<MainActivity>(Host.Stack.Single());
+            Assert.StartsWith("== Traffic Signs ==", Do("back", "launch"));
+            Assert.Equal("en", Host.Preferences[Host.PackageName]["LanguageCode"]);
 
             var arabic = Do("tap btnlanguage", "tap btnarabic");
             Assert.StartsWith(Menu, arabic);

@@ -64,6 +64,7 @@ namespace Android.App
     {
         internal Activity Owner;
         internal string Title, Message, Icon;
+        internal bool Cancelable = true;
         internal readonly Dictionary<bool, (string Text, EventHandler<DialogClickEventArgs> Handler)> Buttons =
             new Dictionary<bool, (string, EventHandler<DialogClickEventArgs>)>();
 
@@ -99,6 +100,12 @@ namespace Android.App
             public Builder SetIcon(int iconId)
             {
                 dialog.Icon = Host.Name("drawable", iconId);
+                return this;
+            }
+
+            public Builder SetCancelable(bool cancelable)
+            {
+                dialog.Cancelable = cancelable;
                 return this;
             }
 

@@ -180,6 +180,8 @@ namespace Java.Util
             Name = language.ToLowerInvariant();
         }
 
+        public Locale(string language, string country) : this(language + "-" + country) { }
+
         public static Locale Default { get; set; }
     }
 }

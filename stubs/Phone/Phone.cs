@@ -63,7 +63,10 @@ public class Phone
                     Host.Run(() =>
                     {
                         if (dialog != null)
-                            Host.Dialogs.Remove(dialog);
+                        {
+                            if (dialog.Cancelable)
+                                Host.Dialogs.Remove(dialog);
+                        }
                         else
                             Host.Stack.LastOrDefault()?.OnBackPressed();
                     });
