@@ -23,8 +23,9 @@ namespace signals
             base.OnCreate(bundle);
             SetContentView(Resource.Layout.Main);
             // On a normal launch "lan" is null, and the language chosen before stays.
-            if (Intent.GetStringExtra("lan") != null)
-                SetLanguage(Intent.GetStringExtra("lan"), "langauge");
+            var lan = Intent.GetStringExtra("lan");
+            if (lan != null)
+                SetLanguage(lan, "langauge");
 
             var btnsignal = FindViewById<Button>(Resource.Id.btnsignal);
              var btnpoints = FindViewById<Button>(Resource.Id.btnpoints);

@@ -62,13 +62,10 @@ public class Phone
                 case "back":
                     Host.Run(() =>
                     {
-                        if (dialog != null)
-                        {
-                            if (dialog.Cancelable)
-                                Host.Dialogs.Remove(dialog);
-                        }
-                        else
+                        if (dialog == null)
                             Host.Stack.LastOrDefault()?.OnBackPressed();
+                        else if (dialog.Cancelable)
+                            Host.Dialogs.Remove(dialog);
                     });
                     break;
                 case "ok":
