@@ -387,6 +387,7 @@ namespace signals
             }
             else
             {
+                time.Stop();
                 Android.App.AlertDialog.Builder dialog = new Android.App.AlertDialog.Builder(this);
                 dialog.SetTitle("تنبيه هام");
                 if (countanswer >= 15)
@@ -403,7 +404,6 @@ namespace signals
                 }
                 dialog.SetPositiveButton("موافق", (senderAlert, args) =>
                 {
-                    time.Stop();
                     this.Finish();
                     Intent intent2 = new Intent(this, typeof(ExamActivity));
                     StartActivity(intent2);

@@ -131,6 +131,20 @@ namespace signals.Tests
         }
 
         [Fact]
+        public void AResultShownBeforeTheTimeRunsOutStaysTheOnlyOne()
+        {
+            Do("tap btnexam", "tap btnlaunch 3", "ok");
+            Host.Stack.Last().FindViewById<TextView>(Resource.Id.txtqustionsnum).Text = "20";
+            var screen = Do("tap btnchoiceone", "wait 2");
+            for (int w = 0; w < 20 && !screen.Contains("dialog:"); w++)
+                screen = Do("wait 0.5");
+            Host.Stack.Last().FindViewById<TextView>(Resource.Id.txttime).Text = "0:02";
+            Do("wait 4");
+
+            Assert.Single(Host.Dialogs);
+        }
+
+        [Fact]
         public void BackInAnExamAsksBeforeLeaving()
         {
             Do("tap btnexam", "tap btnlaunch 3", "ok");
