@@ -15,6 +15,13 @@ namespace signals.Tests
 
         string Do(params string[] commands) => commands.Aggregate("", (_, command) => phone.Run(command));
 
+        string WaitForDialog(string screen)
+        {
+            for (int w = 0; w < 20 && !screen.Contains("dialog:"); w++)
+                screen = Do("wait 0.5");
+            return screen;
+        }
+
         static string[] Rows(string screen) => screen.Split('\n').Where(l => Regex.IsMatch(l, @"^  \d+: ")).ToArray();
 
         static string Background(string screen, string view) => Regex.Match(screen, view + " \"[^\"]*\"(?: disabled)? background=(\\w+)").Groups[1].Value;
@@ -121,9 +128,7 @@ namespace signals.Tests
         {
             Do("tap btnexam", "tap btnlaunch 3", "ok");
             Host.Stack.Last().FindViewById<TextView>(Resource.Id.txttime).Text = "0:02";
-            var screen = Do("wait 3");
-            for (int w = 0; w < 20 && !screen.Contains("dialog:"); w++)
-                screen = Do("wait 0.5");
+            var screen = WaitForDialog(Do("wait 3"));
 
             Assert.Contains("txttime \"0:00\"", screen);
             Assert.Contains("dialog: تنبيه هام | نأسف لعدم نجاحك في الاختبار  | icon miclickdwon | ok=موافق", screen);
@@ -135,9 +140,7 @@ namespace signals.Tests
         {
             Do("tap btnexam", "tap btnlaunch 3", "ok");
             Host.Stack.Last().FindViewById<TextView>(Resource.Id.txtqustionsnum).Text = "20";
-            var screen = Do("tap btnchoiceone", "wait 2");
-            for (int w = 0; w < 20 && !screen.Contains("dialog:"); w++)
-                screen = Do("wait 0.5");
+            WaitForDialog(Do("tap btnchoiceone", "wait 2"));
             Host.Stack.Last().FindViewById<TextView>(Resource.Id.txttime).Text = "0:02";
             Do("wait 4");
 
