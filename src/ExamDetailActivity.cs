@@ -136,6 +136,8 @@ namespace signals
             }
             var textnum = txtqustionnum.Text;
             var intval = Convert.ToInt16(textnum);
+            // The player of the last answer is released before this answer makes a new one.
+            _player?.Release();
             // The stored answer is 1, 2 or 3; on a wrong pick the right button turns green and the
             // chosen one red.
             if (qustionanswer(Convert.ToInt16(txtexamnum.Text), Convert.ToInt16(txtqustionnum.Text)) == 1)
@@ -198,6 +200,7 @@ namespace signals
             }
             var textnum = txtqustionnum.Text;
             var intval = Convert.ToInt16(textnum);
+            _player?.Release();
             if (qustionanswer(Convert.ToInt16(txtexamnum.Text), Convert.ToInt16(txtqustionnum.Text)) == 2)
             {
                 _player = MediaPlayer.Create(this, Resource.Raw.true2);
@@ -254,6 +257,7 @@ namespace signals
             }
             var textnum = txtqustionnum.Text;
             var intval = Convert.ToInt16(textnum);
+            _player?.Release();
             if (qustionanswer(Convert.ToInt16(txtexamnum.Text), Convert.ToInt16(txtqustionnum.Text)) == 3)
             {
                 _player = MediaPlayer.Create(this, Resource.Raw.true2);

@@ -166,6 +166,8 @@ namespace Android.Media
         public static MediaPlayer Create(Content.Context context, int resid) => new MediaPlayer { name = Host.Name("raw", resid) };
 
         public void Start() => Host.Events.Add("sound " + name);
+
+        public void Release() { }
     }
 }
 
